@@ -7,14 +7,15 @@ namespace CYLATRO.Wawi.Abrechnung.Contracts.Tests
 {
     internal static class DataContractAssert
     {
-        public static T RoundTrip<T>(T value)
+        public static MemoryStream Write<T>(T value)
         {
-            var serializer = new DataContractSerializer(typeof(T));
-            using var stream = new MemoryStream();
-            serializer.WriteObject(stream, value);
+            var stream = new MemoryStream();
+            new DataContractSerializer(typeof(T)).WriteObject(stream, value);
             stream.Position = 0;
-            return (T)serializer.ReadObject(stream);
+            return stream;
         }
+
+        public static T RoundTrip<T>(T value) => (T)new DataContractSerializer(typeof(T)).ReadObject(Write(value));
 
         /// <summary>
         /// Compares every public property: lists item by item, DTOs member by member, keys and values with Equals.

@@ -1,5 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Runtime.Serialization;
+using System.Xml.Linq;
 using CYLATRO.Data.Contracts.Keys;
 using CYLATRO.Data.Contracts.TransferObjects.Workflow;
 using CYLATRO.Wawi.Abrechnung.Contracts.Keys;
@@ -43,6 +46,42 @@ namespace CYLATRO.Wawi.Abrechnung.Contracts.Tests
             };
 
             DataContractAssert.SameValues(billing, DataContractAssert.RoundTrip(billing));
+        }
+
+        [Fact]
+        public void OutboundCrossesTheServiceBoundaryAndTheLegacyCountStillWorks()
+        {
+            var outbound = new OutboundDto
+            {
+                OrderNumber = "B-9", OutboundId = "out-1", OrderKey = new AuftragKey(9), CustomerKey = new KundeKey(31),
+                DeliveryDate = new DateTime(2026, 12, 2), Lastname = "Berg", ZipCode = "10115", IsPremium = 1,
+                Positions = new List<OutboundPosDto>
+                {
+                    new OutboundPosDto
+                    {
+                        OutboundPosKey = new OutboundPosKey(9001), FulfillmentOrderKey = new OutboundKey(40, 9),
+                        FulfillmentProductKey = new ArtikelKey(12), Quantity = 2.7, Sku = "VK-40", Vat = 19,
+                        PriceNetto = 0.85, IsPartMasterPos = true, PartMasterPosKey = new OutboundPosKey(9000)
+                    }
+                }
+            };
+            DataContractAssert.SameValues(outbound, DataContractAssert.RoundTrip(outbound));
+
+#pragma warning disable CS0612
+            var pos = outbound.Positions[0];
+            Assert.Equal(2, pos.Count);
+            pos.Count = 5;
+            Assert.Equal(2.7, pos.Quantity);
+            pos.Quantity = 0;
+            pos.Count = 5;
+            Assert.Equal(5, pos.Quantity);
+#pragma warning restore CS0612
+
+            // An older sender writes only Count.
+            var message = XDocument.Load(DataContractAssert.Write(new OutboundPosDto { Quantity = 3 }));
+            message.Root.Elements().Single(e => e.Name.LocalName == "Quantity").Remove();
+            var read = (OutboundPosDto)new DataContractSerializer(typeof(OutboundPosDto)).ReadObject(message.CreateReader());
+            Assert.Equal(3, read.Quantity);
         }
     }
 }
