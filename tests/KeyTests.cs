@@ -86,6 +86,7 @@ namespace CYLATRO.Wawi.Abrechnung.Contracts.Tests
             Assert.Contains("<B2BFulfillmentProductKey ", Wire(new FulfillmentProductKey(5, "p")));
             Assert.Equal(new FulfillmentDeliveryKey("007"), DataContractAssert.RoundTrip(new FulfillmentDeliveryKey("007")));
             Assert.Equal(new FulfillmentProductKey(5, "p"), DataContractAssert.RoundTrip(new FulfillmentProductKey(5, "p")));
+            Assert.Equal(new FulfillmentLieferantKey(3, "u"), DataContractAssert.RoundTrip(new FulfillmentLieferantKey(3, "u")));
         }
 
         private static string Wire<T>(T key) => Encoding.UTF8.GetString(DataContractAssert.Write(key).ToArray());

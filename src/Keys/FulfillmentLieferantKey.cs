@@ -7,6 +7,7 @@ namespace CYLATRO.Wawi.Abrechnung.Contracts.Keys
     /// <summary>
     /// Supplier key made of the numeric id and the user id; both parts take part in equality.
     /// </summary>
+    [DataContract]
     public class FulfillmentLieferantKey : IdentityKeyBase<FulfillmentLieferantKey>
     {
         public FulfillmentLieferantKey():this(0, string.Empty)
